@@ -1,4 +1,5 @@
 using BepInEx;
+using BepInEx.Logging;
 using HarmonyLib;
 using OtherLoader;
 using Sodalite.Api;
@@ -10,6 +11,9 @@ namespace BRAMETIA.Falcon_II;
 
 public partial class Falcon_IIPlugin : BaseUnityPlugin
 {
+    internal new static ManualLogSource Logger;
+    static readonly string BasePath;
+
     public Falcon_IIPlugin() { } //Leave empty
 
     void Awake()
