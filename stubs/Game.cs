@@ -1,5 +1,6 @@
 // Stands in for the game, Unity, BepInEx, OtherLoader, Sodalite and HarmonyX.
 using System;
+using System.IO;
 using System.Reflection;
 using BRAMETIA.Falcon_II;
 
@@ -41,7 +42,7 @@ namespace OtherLoader
     {
         public static void RegisterDirectLoad(string folder, string guid, string dependencies,
             string loadFirst, string loadAny, string loadLast) =>
-            Console.WriteLine($"OtherLoader: {guid} loads {folder}/{loadAny}");
+            Console.WriteLine($"OtherLoader: {guid} loads {Path.Combine(folder, loadAny)}");
     }
 }
 
